@@ -1,4 +1,3 @@
-# Types frames into the program, counting its alerts.
 dotnet build -v q || exit 1
 pass=0 fail=0
 keys() { printf '%s\n' "$@"; }
@@ -8,7 +7,7 @@ check() {
   [ $n = $2 ] && pass=$((pass+1)) || { fail=$((fail+1)); echo "FAIL: $1"; }
 }
 check "Accept quits" 1 "keys Escape Accept; pause; keys Escape"
-check "Cancel reopens the gate" 2 "keys Escape Cancel Escape"
-check "held Escape asks once, timer reopens" 2 "keys Escape Escape Escape; pause; keys Escape"
+check "Cancel reopens the gate" 2 "keys Escape Cancel '' Escape"
+check "held Escape asks once, timer reopens" 2 "keys Escape x '' Escape; sleep 3; keys Escape x; pause; keys Escape"
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]

@@ -16,9 +16,9 @@ public class extGame : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // GetKey is true every frame while the key is held; the gate keeps one press from opening
+        // GetKeyDown is true only as the key goes down; the gate keeps quick presses from opening
         // many dialogs.
-        if (Input.GetKey(KeyCode.Escape))
+        if (Input.GetKeyDown(KeyCode.Escape))
         {
             if (PopUpGate)
             {

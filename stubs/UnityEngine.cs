@@ -8,7 +8,7 @@ public enum KeyCode { Escape }
 public record WaitForSeconds(float seconds);
 public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
 public static class Application { public static void Quit() => Environment.Exit(0); }
-public static class Input { internal static string line; public static bool GetKey(KeyCode key) => line == key.ToString(); }
+public static class Input { internal static string line, last; public static bool GetKeyDown(KeyCode key) => line == key.ToString() && line != last; }
 
 public class MonoBehaviour
 {
@@ -22,8 +22,7 @@ public class MonoBehaviour
     static void Main()
     {
         var game = new extGame();
-        void Call(string name) { lock (game) typeof(extGame).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(game, null); }
-        Call("Start");
-        while ((Input.line = Console.ReadLine()) != null) Call("Update");
+        for (; (Input.line = Console.ReadLine()) != null; Input.last = Input.line)
+            lock (game) typeof(extGame).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(game, null);
     }
 }
